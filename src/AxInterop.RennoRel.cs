@@ -51,8 +51,7 @@ namespace AxRennoRel
             // AttachInterfaces failed.
             if (ocx != null)
             {
-                short retval = ocx.ScriptPlayer(nPos);
-                return retval;
+                return ocx.ScriptPlayer(nPos);
             }
             else
             {
@@ -70,8 +69,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetHttpServerInfo(nMode, szHttpAddr, szHttpPage, szHttpId, szHttpPwd, szHttpPort, nCharType);
-                return retval;
+                return ocx.SetHttpServerInfo(nMode, szHttpAddr, szHttpPage, szHttpId, szHttpPwd, szHttpPort, nCharType);
             }
             else
             {
@@ -87,8 +85,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetSIPAccount(szSipServerAddr, szSipDomainAddr, szPhoneNumber, szEndPointID, szPassword, szDisplayField, szDisplayField_LG, nCallCodec, nSP);
-                return retval;
+                return ocx.SetSIPAccount(szSipServerAddr, szSipDomainAddr, szPhoneNumber, szEndPointID, szPassword, szDisplayField, szDisplayField_LG, nCallCodec, nSP);
             }
             else
             {
@@ -100,8 +97,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.GetHookMode();
-                return retval;
+                return ocx.GetHookMode();
             }
             else
             {
@@ -113,8 +109,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.Set486dnd();
-                return retval;
+                return ocx.Set486dnd();
             }
             else
             {
@@ -126,8 +121,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetFtpDirectory(szDirName);
-                return retval;
+                return ocx.SetFtpDirectory(szDirName);
             }
             else
             {
@@ -159,8 +153,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.CreateDevice();
-                return retval;
+                return ocx.CreateDevice();
             }
             else
             {
@@ -172,8 +165,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetHookMode(nMode);
-                return retval;
+                return ocx.SetHookMode(nMode);
             }
             else
             {
@@ -185,8 +177,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetDialStr(szNumber);
-                return retval;
+                return ocx.SetDialStr(szNumber);
             }
             else
             {
@@ -198,8 +189,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetTransfer(szNumber, nMode);
-                return retval;
+                return ocx.SetTransfer(szNumber, nMode);
             }
             else
             {
@@ -211,8 +201,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetPickup();
-                return retval;
+                return ocx.SetPickup();
             }
             else
             {
@@ -229,8 +218,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetRecSE(nStartEnd, szPath, nRecMode);
-                return retval;
+                return ocx.SetRecSE(nStartEnd, szPath, nRecMode);
             }
             else
             {
@@ -242,8 +230,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetDND(nDND);
-                return retval;
+                return ocx.SetDND(nDND);
             }
             else
             {
@@ -255,8 +242,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetSelectCodec(nCodec);
-                return retval;
+                return ocx.SetSelectCodec(nCodec);
             }
             else
             {
@@ -268,8 +254,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetFtpUse(nServer, nUse);
-                return retval;
+                return ocx.SetFtpUse(nServer, nUse);
             }
             else
             {
@@ -285,8 +270,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetFtpServerInfo(nServer, szFtpAddr, szFtpId, szFtpPwd);
-                return retval;
+                return ocx.SetFtpServerInfo(nServer, szFtpAddr, szFtpId, szFtpPwd);
             }
             else
             {
@@ -298,8 +282,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetKeyPadUse(nUse);
-                return retval;
+                return ocx.SetKeyPadUse(nUse);
             }
             else
             {
@@ -311,8 +294,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetMicMute(nMute);
-                return retval;
+                return ocx.SetMicMute(nMute);
             }
             else
             {
@@ -324,8 +306,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetFtpFileName(szFileName, szDirName);
-                return retval;
+                return ocx.SetFtpFileName(szFileName, szDirName);
             }
             else
             {
@@ -337,8 +318,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetRedial();
-                return retval;
+                return ocx.SetRedial();
             }
             else
             {
@@ -350,8 +330,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                string retval = ocx.GetLocalIP();
-                return retval;
+                return ocx.GetLocalIP();
             }
             else
             {
@@ -363,8 +342,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.IsDNDmode();
-                return retval;
+                return ocx.IsDNDmode();
             }
             else
             {
@@ -376,8 +354,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetHold(nHold);
-                return retval;
+                return ocx.SetHold(nHold);
             }
             else
             {
@@ -393,8 +370,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetVolume(nType, nUpDown);
-                return retval;
+                return ocx.SetVolume(nType, nUpDown);
             }
             else
             {
@@ -406,8 +382,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.VolumeCheck();
-                return retval;
+                return ocx.VolumeCheck();
             }
             else
             {
@@ -423,8 +398,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.UpdateFW(nType);
-                return retval;
+                return ocx.UpdateFW(nType);
             }
             else
             {
@@ -436,8 +410,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetRejectCall();
-                return retval;
+                return ocx.SetRejectCall();
             }
             else
             {
@@ -449,8 +422,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetPickupDisable(nCheck);
-                return retval;
+                return ocx.SetPickupDisable(nCheck);
             }
             else
             {
@@ -462,8 +434,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetCallForward(nCallForward, szNumber);
-                return retval;
+                return ocx.SetCallForward(nCallForward, szNumber);
             }
             else
             {
@@ -475,8 +446,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.GetCallState();
-                return retval;
+                return ocx.GetCallState();
             }
             else
             {
@@ -488,8 +458,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetLtn(nMode, szFilepath);
-                return retval;
+                return ocx.SetLtn(nMode, szFilepath);
             }
             else
             {
@@ -501,8 +470,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetChangeFileName(srcFileName, destFileName);
-                return retval;
+                return ocx.SetChangeFileName(srcFileName, destFileName);
             }
             else
             {
@@ -514,8 +482,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.GetRecStatus();
-                return retval;
+                return ocx.GetRecStatus();
             }
             else
             {
@@ -531,8 +498,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.CloseDevice();
-                return retval;
+                return ocx.CloseDevice();
             }
             else
             {
@@ -548,8 +514,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetEqualizerColor(nR, nG, nB, nThick);
-                return retval;
+                return ocx.SetEqualizerColor(nR, nG, nB, nThick);
             }
             else
             {
@@ -561,8 +526,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetEqualizerBkColor(nR, nG, nB);
-                return retval;
+                return ocx.SetEqualizerBkColor(nR, nG, nB);
             }
             else
             {
@@ -574,8 +538,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.SetFTPOption(nFTPOption);
-                return retval;
+                return ocx.SetFTPOption(nFTPOption);
             }
             else
             {
@@ -591,8 +554,7 @@ namespace AxRennoRel
         {
             if (ocx != null)
             {
-                short retval = ocx.DeleteLogFile(nDayRange);
-                return retval;
+                return ocx.DeleteLogFile(nDayRange);
             }
             else
             {
